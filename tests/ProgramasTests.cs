@@ -7,7 +7,7 @@ namespace Tests
 {
     public class ProgramasTests
     {
-        // Inicia o programa em processo proprio, envia a entrada e devolve a saida padrao
+        // Inicia o programa em processo próprio, envia a entrada e devolve a saída padrão
         static string Executa(string nome, string entrada = "")
         {
             var info = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, nome + ".dll"))
