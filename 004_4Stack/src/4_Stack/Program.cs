@@ -9,12 +9,12 @@ namespace _4_Stack
     {
         static void Main(string[] args)
         {
-            Stack fila = new Stack();
-            fila.Push("Lanvevio");
-            fila.Push("http://www.lanvevio.example");
-            fila.Push("C-Sharp");
-            Console.WriteLine("Tamanho da pilha " + fila.Count);
-            while ((fila.Count > 0)) Console.WriteLine(fila.Pop());
+            Stack pilha = new Stack();
+            pilha.Push("Lanvevio");
+            pilha.Push("http://www.lanvevio.example");
+            pilha.Push("C-Sharp");
+            Console.WriteLine("Tamanho da pilha " + pilha.Count);
+            while ((pilha.Count > 0)) Console.WriteLine(pilha.Pop());
             Console.ReadLine();
         }
     }
