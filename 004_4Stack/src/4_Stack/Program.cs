@@ -14,7 +14,7 @@ namespace _4_Stack
             pilha.Push("http://www.lanvevio.example");
             pilha.Push("C-Sharp");
             Console.WriteLine("Tamanho da pilha " + pilha.Count);
-            while ((pilha.Count > 0)) Console.WriteLine(pilha.Pop());
+            while (pilha.Count > 0) Console.WriteLine(pilha.Pop());
             Console.ReadLine();
         }
     }
